@@ -7,11 +7,11 @@ namespace 汇率计算器
 {
 	public class MainForm : System.Windows.Forms.Form
 	{
-		public class VEntry
+		public class Currency
 		{
 			public string Name;	// 国家名字
 			public double Value;			// 汇率
-			public VEntry(string n, double v)
+			public Currency(string n, double v)
 			{
 				Name= n;
 				Value= v;
@@ -41,7 +41,7 @@ namespace 汇率计算器
 		
 		void mButton_Click(object sender, EventArgs e)
 		{
-			VEntry c= mComboBox.SelectedItem as VEntry;
+			Currency c= mComboBox.SelectedItem as Currency;
 			if(c!= null)
 			{
 				double d= 0;
@@ -54,15 +54,15 @@ namespace 汇率计算器
 		
 		void MainForm_Load(object sender, EventArgs e)
 		{
-			mComboBox.Items.Add(new VEntry("美元", 0.1512));
-			mComboBox.Items.Add(new VEntry("日元", 15.4482));
-			mComboBox.Items.Add(new VEntry("英镑", 0.1104));
-			mComboBox.Items.Add(new VEntry("港币", 1.1732));
-			mComboBox.Items.Add(new VEntry("加元", 0.1963));
-			mComboBox.Items.Add(new VEntry("欧元", 0.1363));
-			mComboBox.Items.Add(new VEntry("韩元", 177.0144));
-			mComboBox.Items.Add(new VEntry("澳元", 0.2025));
-			mComboBox.Items.Add(new VEntry("台币", 4.960235));
+			mComboBox.Items.Add(new Currency("美元", 0.1512));
+			mComboBox.Items.Add(new Currency("日元", 15.4482));
+			mComboBox.Items.Add(new Currency("英镑", 0.1104));
+			mComboBox.Items.Add(new Currency("港币", 1.1732));
+			mComboBox.Items.Add(new Currency("加元", 0.1963));
+			mComboBox.Items.Add(new Currency("欧元", 0.1363));
+			mComboBox.Items.Add(new Currency("韩元", 177.0144));
+			mComboBox.Items.Add(new Currency("澳元", 0.2025));
+			mComboBox.Items.Add(new Currency("台币", 4.960235));
 		}
 		
 		protected override void Dispose( bool disposing )
